@@ -365,9 +365,9 @@ namespace Seldanor.FTP.Client
 
             for (int n = 0; n < this.uiCheckBoxGroup1.Items.Count; n++)
             {
-                // The last path segment names the remote folder, e.g. C:\media\clips gives
-                // "clips".
-                string[] dirarr = path.Split('\\');
+                // The last path segment names the remote folder, e.g. C:\media\clips or /media/clips
+                // gives "clips".
+                string[] dirarr = path.Split('\\', '/');
                 var ip = uiCheckBoxGroup1.Items[n].ToString().Split('(')[0];
                 if (this.uiCheckBoxGroup1.GetItemChecked(n))
                 {
@@ -951,7 +951,7 @@ namespace Seldanor.FTP.Client
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     ToolStripMenuItem m = sender as ToolStripMenuItem;
-                    ((ContextMenuStrip)m.Owner).SourceControl.SendToBack();
+                    ((ContextMenuStrip)m.Owner).SourceControl?.SendToBack();
                     string[] strings = m.Tag.ToString().Split('!');
                     string path = f.SelectedPath;
                     // A '!' marks an entry inside a folder, which goes through DownloadPath. Root
@@ -983,7 +983,7 @@ namespace Seldanor.FTP.Client
         }
         public void DownloadPath(string path, string savepath)
         {
-            FtpHelper f = new FtpHelper(this.uiComboBox1.Text.ToString().Split('(')[0] + ":2121" + path, "", "", "");
+            FtpHelper f = new FtpHelper(this.uiComboBox1.Text.ToString().Split('(')[0] + ":2121", "", "", "");
             f.DownloadFile(path, savepath);
         }
         private void Start(object sender, EventArgs e)
@@ -991,7 +991,7 @@ namespace Seldanor.FTP.Client
             try
             {
                 ToolStripMenuItem m = sender as ToolStripMenuItem;
-                ((ContextMenuStrip)m.Owner).SourceControl.SendToBack();
+                ((ContextMenuStrip)m.Owner).SourceControl?.SendToBack();
                 // PC players get "All_START=<index>" on port 8008, e.g. "All_START=V3". Other
                 // players get "boot=" plus the prefixed file name on the configured port.
                 if (this.uiComboBox1.Text.Contains("PC:"))
@@ -1034,7 +1034,7 @@ namespace Seldanor.FTP.Client
             try
             {
                 ToolStripMenuItem m = sender as ToolStripMenuItem;
-                ((ContextMenuStrip)m.Owner).SourceControl.SendToBack();
+                ((ContextMenuStrip)m.Owner).SourceControl?.SendToBack();
                 if (this.uiComboBox1.Text.ToString().Contains("PC:"))
                 {
                     var tags = m.Tag.ToString().Split('!');

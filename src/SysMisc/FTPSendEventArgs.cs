@@ -1,0 +1,8 @@
+using System;
+
+namespace SysMisc
+{
+    public class FTPSendEventArgs : EventArgs
+    {
+    }
+}
