@@ -29,7 +29,6 @@ static class Player
     static readonly Encoding Gb2312 = Encoding.GetEncoding("gb2312");
     static readonly Encoding Utf8 = new UTF8Encoding(false, true);
     static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
-    static string settings = "";
 
     static void Main(string[] args)
     {
@@ -70,8 +69,7 @@ static class Player
             int set = text.IndexOf("#set_host_ip_cmd=");
             if (set >= 0)
             {
-                settings = text.Substring(set + "#set_host_ip_cmd=".Length);
-                answer = "response=" + settings;
+                answer = "response=" + text.Substring(set + "#set_host_ip_cmd=".Length);
             }
             if (answer == null) continue;
             byte[] bytes = Gb2312.GetBytes(answer);
