@@ -50,7 +50,11 @@ namespace Seldanor.FTP.Client.Tests
         [Fact]
         public void TcpClientReportsARefusedConnectionAndWillNotUploadUnconnected()
         {
+            var listener = new TcpListener(IPAddress.Parse("127.0.0.4"), 0);
+            listener.Start();
             var client = new TcpClient(3000);
+            Assert.EndsWith("：已连接", client.Connect("127.0.0.4", ((IPEndPoint)listener.LocalEndpoint).Port.ToString()));
+            listener.Stop();
             Assert.StartsWith("失败 ：", client.Connect("127.0.0.4", "1"));
             Assert.False(client.UP(Path.GetTempFileName(), ""));
         }

@@ -59,6 +59,21 @@ namespace Seldanor.FTP.Client.Tests
             Assert.Equal(new[] { "clip2.mp4", "clip10.mp4" }, app.UI(() => shows.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
         }
 
+        [Fact]
+        public void OpenAndBootSendTheNameWithItsKind()
+        {
+            File.WriteAllText(Ftp("top.mp4"), "x");
+            File.WriteAllText(Ftp("Music/in.mp3"), "x");
+            app.Tick(App.Hall);
+            app.Browse(App.Hall);
+            app.FileMenu("top.mp4", "打开");
+            app.Heard("127.0.0.2 9001: 0Vtop.mp4");
+            app.FileMenu("Music/in.mp3", "打开");
+            app.Heard("127.0.0.2 9001: 0Ain.mp3");
+            app.FileMenu("top.mp4", "设为开机资源");
+            app.Heard("127.0.0.2 8001: boot=0Vtop.mp4");
+        }
+
         void Download(string path)
         {
             app.FileMenu(path, "下载");

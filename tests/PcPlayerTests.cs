@@ -29,6 +29,14 @@ namespace Seldanor.FTP.Client.Tests
             Assert.Equal(0, app.UI(() => app.Find<ListBox>("uiListBox1").Items.Count));
             Assert.Equal(File.ReadAllBytes(Path.Combine(up, "show.mp4")), File.ReadAllBytes(Pc("show.mp4")));
             Assert.Equal(File.ReadAllBytes(Path.Combine(up, "tune.mp3")), File.ReadAllBytes(Pc("tune.mp3")));
+
+            Directory.CreateDirectory(Pc("taken.mp3"));
+            File.WriteAllText(Path.Combine(up, "taken.mp3"), "x");
+            app.Tick(App.Office);
+            app.Drop(Path.Combine(up, "taken.mp3"));
+            app.Click("uiButton2");
+            Assert.StartsWith("上传出错！", app.Message());
+            Directory.Delete(Pc("taken.mp3"));
         }
 
         [Fact]
@@ -41,6 +49,10 @@ namespace Seldanor.FTP.Client.Tests
             Assert.Contains("a.mp4", kinds["Video"]);
             Assert.Contains("b.mp3", kinds["Audio"]);
             Assert.Contains("c.jpg", kinds["IMG"]);
+
+            var players = app.Find<ComboBox>("uiComboBox1");
+            app.Later(() => players.SelectedIndex = players.Items.Add("127.0.0.5(PC:Off)"));
+            Assert.Equal("服务器未启动！", app.Message());
         }
 
         [Fact]

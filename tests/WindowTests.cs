@@ -123,6 +123,9 @@ namespace Seldanor.FTP.Client.Tests
         public void SyncHostsTellsTheVicesThenTheMaster()
         {
             app.Tick(App.Office, App.Hall);
+            app.Later(() => app.Find<Button>("uiButton35").PerformClick());
+            Assert.Equal("请选择同步主机!", app.Message());
+            Assert.Empty(app.Lines("rs_set_vice_host"));
             app.UI(() => app.Find<ComboBox>("uiComboBox2").Text = "127.0.0.3");
             app.Click("uiButton35");
             app.Heard("127.0.0.2 8001: rs_set_vice_host");

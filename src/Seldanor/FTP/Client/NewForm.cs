@@ -133,9 +133,16 @@ namespace Seldanor.FTP.Client
                             continue;
                         }
                         var key = remoteIpep.Address.ToString() + "(" + recall + ")";
-                        bfhs[remoteIpep.Address.ToString()] = key;
-                        // Sorted by the reply text after the first '(', not by IP.
-                        var values = bfhs.Values.ToArray().OrderBy(x => x.Split('(')[1]).ToArray();
+                        string[] values;
+                        lock (bfhs)
+                        {
+                            bfhs[remoteIpep.Address.ToString()] = key;
+                            // Sorted by the reply text after the first '(', not by IP.
+                            values = bfhs.Values.ToArray().OrderBy(x => x.Split('(')[1]).ToArray();
+                        }
+                        // The list is rebuilt on the UI thread, which also owns uiComboBox1.
+                        this.BeginInvoke(new MethodInvoker(delegate ()
+                        {
                         this.uiComboBox1.Items.Clear();
                         foreach (var item in values)
                         {
@@ -144,6 +151,7 @@ namespace Seldanor.FTP.Client
                                 this.uiComboBox1.Items.Add(item);
                             }
                         }
+                        }));
                     }
 
                 }
@@ -154,10 +162,10 @@ namespace Seldanor.FTP.Client
         }
         void ResetCheck()
         {
-            lock (bfhs)
-            {
                 this.BeginInvoke(new MethodInvoker(delegate ()
         {
+            lock (bfhs)
+            {
             this.uiCheckBoxGroup1.Items.Clear();
             // Rebuilding from bfhs drops every tick, so players have to be ticked again after each
             // search.
@@ -167,8 +175,8 @@ namespace Seldanor.FTP.Client
                 this.uiCheckBoxGroup1.Items.Add(item);
                         this.uiCheckBoxGroup1.Invalidate();
                     }
-                }));
             }
+                }));
         }
         private ContextMenuStrip SetMenu()
         {
@@ -423,7 +431,7 @@ namespace Seldanor.FTP.Client
         /// Builds a multipart/form-data body by hand and streams it with write buffering off.
         /// ContentLength therefore has to be set before writing, and it must equal the header, file
         /// and trailer bytes exactly. The method runs synchronously, and the task it returns is
-        /// already complete.
+        /// already complete; a failed request throws, so UP reports it.
         /// </summary>
         private Task Upload_Request(string fileNamePath, string address)
         {
@@ -511,9 +519,6 @@ namespace Seldanor.FTP.Client
                 String sReturnString = sr.ReadLine();
                 s.Close();
                 sr.Close();
-            }
-            catch
-            {
             }
             finally
             {
@@ -610,14 +615,22 @@ namespace Seldanor.FTP.Client
         }
 
         /// <summary>
-        /// Throws on connection failure or an error status. Returns an empty string only when the
-        /// body is empty.
+        /// Returns an empty string when the server cannot be reached or answers with an error
+        /// status, and when the body is empty.
         /// </summary>
         public static string Get(string url)
         {
             string result = "";
             HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
-            HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
+            HttpWebResponse resp;
+            try
+            {
+                resp = (HttpWebResponse)req.GetResponse();
+            }
+            catch (WebException)
+            {
+                return result;
+            }
             Stream stream = resp.GetResponseStream();
             try
             {
@@ -914,12 +927,13 @@ namespace Seldanor.FTP.Client
             }
             else
             {
-                // For FTP players the file name is the part after the first '!'. A type prefix is
+                // For FTP players the file name is the part after the last '!' (a root entry has
+                // none, and its tag is the name). A type prefix is
                 // chosen by case-insensitive substring match, checked in the order video, audio,
                 // picture, PPT, and the first matching group wins wherever the match falls in the
                 // name. Names matching none are sent unchanged. For example, "clip.mp4" goes to
                 // port 9001 as "0Vclip.mp4".
-                string name = m.Tag.ToString().Split('!')[1];
+                string name = m.Tag.ToString().Split('!').Last();
                 var ip = this.uiComboBox1.Text.ToString().Split('(')[0];
                 if (name.ToUpper().Contains("AVI") || name.ToUpper().Contains("MP4") || name.ToUpper().Contains("WMV") || name.ToUpper().Contains("M4V") || name.ToUpper().Contains("MKV"))
                 {
@@ -1002,7 +1016,7 @@ namespace Seldanor.FTP.Client
                     SendDataToIP(ip, msg,8008);
                     return;
                 }
-                string name = m.Tag.ToString().Split('!')[1];
+                string name = m.Tag.ToString().Split('!').Last();
                 var ip2 = this.uiComboBox1.Text.ToString().Split('(')[0];
                 if (name.ToUpper().Contains("AVI") || name.ToUpper().Contains("MP4") || name.ToUpper().Contains("WMV") || name.ToUpper().Contains("M4V") || name.ToUpper().Contains("MKV"))
                 {
@@ -1090,7 +1104,7 @@ namespace Seldanor.FTP.Client
             path = "/" + node.Tag?.ToString();
             if (node.Parent != null)
             {
-                path = "/" + Getpath(node.Parent, path) + path;
+                path = Getpath(node.Parent, path) + path;
             }
             return path;
         }
@@ -1391,6 +1405,11 @@ namespace Seldanor.FTP.Client
 
         private void uiButton35_Click(object sender, EventArgs e)
         {
+            if (this.uiComboBox2.Text == "")
+            {
+                MessageBox.Show("请选择同步主机!");
+                return;
+            }
             var port = "8001";
             if (File.Exists("port.txt"))
             {

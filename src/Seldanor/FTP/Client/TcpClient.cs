@@ -54,6 +54,7 @@ namespace Seldanor.FTP.Client
         public string Connect(string ipaddr, string port, byte[] bytes = null)
         {
             exception = null;
+            isLink = false;
             SercerPort = port;
             Serverip = ipaddr;
             // Connecting runs on a separate thread so Connect can give up after the timeout
@@ -82,12 +83,16 @@ namespace Seldanor.FTP.Client
             {
                 //如果失败
                 trd.Abort();
+                socketSend?.Close();
                 return "失败 ：" + exception.Message;
             }
             else
             {
                 //如果超时
                 trd.Abort();
+                // Closing the socket ends a connect that is still blocked, so it cannot set
+                // isLink later.
+                socketSend?.Close();
                 return "连接超时";
             }
         }
@@ -96,6 +101,7 @@ namespace Seldanor.FTP.Client
         public void Connect2(string ipaddr, string port)
         {
             exception = null;
+            isLink = false;
             SercerPort = port;
             Serverip = ipaddr;
             BeginConnect();

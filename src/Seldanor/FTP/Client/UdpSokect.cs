@@ -15,6 +15,7 @@ namespace Seldanor.FTP.Client
         public UdpSokect()
         {
             sock = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+            sock.ReceiveTimeout = 3000;
         }
         /// <summary>
         /// 该线程只连接一次，否则会绑定多个端口，导致获取队列时数据错误
@@ -33,8 +34,9 @@ namespace Seldanor.FTP.Client
                     sock.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 1);
                     sock.SendTo(sendByte, ept);
                     byte[] bytes = new byte[1024];
-                    // Waits for one reply of up to 1 KB after each send; the reply is decoded with
-                    // zero padding removed but not passed on, and errors are swallowed.
+                    // Waits up to 3 s for one reply of up to 1 KB after each send; the reply is
+                    // decoded with zero padding removed but not passed on, and errors (the timeout
+                    // too) are swallowed.
                     sock.Receive(bytes);
                     string strmsg = Encoding.UTF8.GetString(bytes, 0, bytes.Length);
                     strmsg = strmsg.Replace("\0", "");
