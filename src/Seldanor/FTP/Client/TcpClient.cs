@@ -18,7 +18,7 @@ namespace Seldanor.FTP.Client
         /// 与客户端的套接字通信
         private Socket socketSend;
         public string Serverip;
-        string SercerPort;
+        string ServerPort;
         public string port;
 
         protected int _timeout_milliseconds;
@@ -55,7 +55,7 @@ namespace Seldanor.FTP.Client
         {
             exception = null;
             isLink = false;
-            SercerPort = port;
+            ServerPort = port;
             Serverip = ipaddr;
             // Connecting runs on a separate thread so Connect can give up after the timeout
             // instead of waiting for the socket's own connect timeout.
@@ -102,7 +102,7 @@ namespace Seldanor.FTP.Client
         {
             exception = null;
             isLink = false;
-            SercerPort = port;
+            ServerPort = port;
             Serverip = ipaddr;
             BeginConnect();
         }
@@ -116,7 +116,7 @@ namespace Seldanor.FTP.Client
             {
                 socketSend = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 IPAddress ip = IPAddress.Parse(Serverip);
-                IPEndPoint point = new IPEndPoint(ip, Convert.ToInt32(SercerPort));
+                IPEndPoint point = new IPEndPoint(ip, Convert.ToInt32(ServerPort));
                 socketSend.Connect(point);
                 port = socketSend.LocalEndPoint.ToString().Split(':')[1];
                 isLink = true;
@@ -162,7 +162,7 @@ namespace Seldanor.FTP.Client
         /// <summary>
         /// 断开连接
         /// </summary>
-        internal void Colse()
+        internal void Close()
         {
             socketSend.Close();
             isLink = false;
@@ -174,7 +174,7 @@ namespace Seldanor.FTP.Client
         /// <summary>
         /// 上传文件
         /// </summary>
-        public bool UP(String path, string p)
+        public bool UP(String path, string folder)
         {
             if (isLink)
             {
@@ -183,49 +183,49 @@ namespace Seldanor.FTP.Client
                     if (File.Exists(path))
                     {
                         FileInfo fi = new FileInfo(path);
-                        const int ct = 1024 * 1024 * 1;//每次上传1M
-                        byte[] buffur = new byte[ct];
-                        int tm = 0;
+                        const int chunkSize = 1024 * 1024 * 1;//每次上传1M
+                        byte[] buffer = new byte[chunkSize];
+                        int read = 0;
                         int size = 0;
                         int count = 0;
-                        if (fi.Length > ct)
+                        if (fi.Length > chunkSize)
                         {
                             // Chunk count rounds up, e.g. a 2.5 MB file gives 3 chunks of 1 MB, 1
                             // MB and 0.5 MB.
-                            count = (int)Math.Ceiling(fi.Length * 1d / ct);
+                            count = (int)Math.Ceiling(fi.Length * 1d / chunkSize);
                         }
                         else
                         {
                             count = 1;
                         }
-                        socketSend.Send(System.Text.Encoding.UTF8.GetBytes("start:" + count + ":" + p + Path.GetFileName(path)));
-                        byte[] mm = new byte[1024];
-                        socketSend.Receive(mm);
+                        socketSend.Send(Encoding.UTF8.GetBytes("start:" + count + ":" + folder + Path.GetFileName(path)));
+                        byte[] replyBytes = new byte[1024];
+                        socketSend.Receive(replyBytes);
                         // The reply buffer is zero-filled, so trailing '\0' is trimmed before
                         // comparing; any reply other than "ok" skips the upload but still returns
                         // true.
-                        String isok = Encoding.UTF8.GetString(mm).Trim('\0');
-                        if (isok == "ok")
+                        String reply = Encoding.UTF8.GetString(replyBytes).Trim('\0');
+                        if (reply == "ok")
                         {
                             using (FileStream fs = fi.OpenRead())
                             {
                                 for (int i = 1; i <= count; i++)
                                 {
-                                    tm = fs.Read(buffur, 0, buffur.Length);
+                                    read = fs.Read(buffer, 0, buffer.Length);
                                     // A short read (last chunk) is copied into an exact-size array
                                     // so no stale or zero bytes are sent past the file end.
-                                    if (tm < ct)
+                                    if (read < chunkSize)
                                     {
-                                        byte[] ffffff = new byte[tm];
-                                        for (int ss = 0; ss < tm; ss++)
+                                        byte[] lastChunk = new byte[read];
+                                        for (int j = 0; j < read; j++)
                                         {
-                                            ffffff[ss] = buffur[ss];
+                                            lastChunk[j] = buffer[j];
                                         }
-                                        socketSend.Send(ffffff);
+                                        socketSend.Send(lastChunk);
                                     }
                                     else
                                     {
-                                        socketSend.Send(buffur);
+                                        socketSend.Send(buffer);
                                     }
 
                                     if (UPSizeEvent != null)
@@ -233,10 +233,10 @@ namespace Seldanor.FTP.Client
                                         // Progress is only accumulated while a handler is
                                         // attached, so size counts bytes sent since the first
                                         // subscribed chunk.
-                                        size += tm;
+                                        size += read;
                                         UPSizeEvent(size, fi.Length);
                                     }
-                                    Array.Clear(buffur, 0, buffur.Length);
+                                    Array.Clear(buffer, 0, buffer.Length);
                                 }
                             }
                             // The pauses separate the last data chunk and the "end" marker from
@@ -251,14 +251,14 @@ namespace Seldanor.FTP.Client
 
                         // A path that is not an existing file is sent as a plain text message in
                         // the system default encoding.
-                        byte[] buffur = Encoding.Default.GetBytes(path);
-                        socketSend.Send(buffur);
+                        byte[] buffer = Encoding.Default.GetBytes(path);
+                        socketSend.Send(buffer);
                     }
 
 
                     return true;
                 }
-                catch (Exception aa)
+                catch (Exception)
                 {
                     // Any send or read failure marks the connection as lost, so later UP calls
                     // return false until reconnecting.
