@@ -161,8 +161,8 @@ namespace Seldanor.FTP.Client
             this.uiListBox1.Size = new System.Drawing.Size(367, 450);
             this.uiListBox1.TabIndex = 0;
             this.uiListBox1.Text = "uiListBox1";
-            this.uiListBox1.DragDrop += new System.Windows.Forms.DragEventHandler(this.uiPanel1_DragDrop);
-            this.uiListBox1.DragEnter += new System.Windows.Forms.DragEventHandler(this.uiPanel1_DragEnter);
+            this.uiListBox1.DragDrop += new System.Windows.Forms.DragEventHandler(this.uiListBox1_DragDrop);
+            this.uiListBox1.DragEnter += new System.Windows.Forms.DragEventHandler(this.uiListBox1_DragEnter);
             // 
             // uiProcessBar1
             // 
@@ -1087,7 +1087,7 @@ namespace Seldanor.FTP.Client
             this.MaximumSize = new System.Drawing.Size(1920, 768);
             this.Name = "NewForm";
             this.Text = " 播放器文件管理 v1.0.1";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.NewForm_Load);
             this.uiGroupBox1.ResumeLayout(false);
             this.uiGroupBox2.ResumeLayout(false);
             this.uiGroupBox3.ResumeLayout(false);

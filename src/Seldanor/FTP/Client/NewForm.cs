@@ -24,7 +24,7 @@ namespace Seldanor.FTP.Client
         public NewForm()
         {
             InitializeComponent();
-            ppaction += new Action<long, long>(PP);
+            progressAction += new Action<long, long>(ShowProgress);
             IPEndPoint localIpep = new IPEndPoint(IPAddress.Any, 8848);
 
             // One socket on port 8848 sends discovery and commands and also receives the answers,
@@ -38,7 +38,7 @@ namespace Seldanor.FTP.Client
         }
         bool IsUdpcRecvStart = false;
 
-        Dictionary<string, string> bfhs = new Dictionary<string, string>();
+        Dictionary<string, string> players = new Dictionary<string, string>();
         int num = 0;
         int snum = 0;
         private void uiButton1_Click(object sender, EventArgs e)
@@ -134,11 +134,11 @@ namespace Seldanor.FTP.Client
                         }
                         var key = remoteIpep.Address.ToString() + "(" + recall + ")";
                         string[] values;
-                        lock (bfhs)
+                        lock (players)
                         {
-                            bfhs[remoteIpep.Address.ToString()] = key;
+                            players[remoteIpep.Address.ToString()] = key;
                             // Sorted by the reply text after the first '(', not by IP.
-                            values = bfhs.Values.ToArray().OrderBy(x => x.Split('(')[1]).ToArray();
+                            values = players.Values.ToArray().OrderBy(x => x.Split('(')[1]).ToArray();
                         }
                         // The list is rebuilt on the UI thread, which also owns uiComboBox1.
                         this.BeginInvoke(new MethodInvoker(delegate ()
@@ -164,12 +164,12 @@ namespace Seldanor.FTP.Client
         {
                 this.BeginInvoke(new MethodInvoker(delegate ()
         {
-            lock (bfhs)
+            lock (players)
             {
             this.uiCheckBoxGroup1.Items.Clear();
-            // Rebuilding from bfhs drops every tick, so players have to be ticked again after each
+            // Rebuilding from players drops every tick, so players have to be ticked again after each
             // search.
-            var value = bfhs.Values.ToArray().OrderBy(x => x.Split('(')[1]).ToArray();
+            var value = players.Values.ToArray().OrderBy(x => x.Split('(')[1]).ToArray();
                     foreach (var item in value)
             {
                 this.uiCheckBoxGroup1.Items.Add(item);
@@ -198,7 +198,7 @@ namespace Seldanor.FTP.Client
             if (this.uiCheckBoxGroup1.SelectedIndex >= 0)
             {
                 string ip = this.uiCheckBoxGroup1.Items[this.uiCheckBoxGroup1.SelectedIndex].ToString().Split('(')[0];
-                var form = new Sitting(this.udpcRecv, this.bfhs, ip);
+                var form = new Sitting(this.udpcRecv, this.players, ip);
                 // Handlers of an earlier dialog are removed first, so only the dialog being opened
                 // receives "response" replies.
                 clear_event();
@@ -217,11 +217,11 @@ namespace Seldanor.FTP.Client
         {
             if (this.ipconfig == null) return;
             //返回调用列别中调用次数 
-            Delegate[] delagates = ipconfig.GetInvocationList();
-            int count = delagates.Length;
+            Delegate[] handlers = ipconfig.GetInvocationList();
+            int count = handlers.Length;
             //移除方法 
             for (int i = 0; i < count; i++)
-            { ipconfig -= delagates[i] as IpConfig; }
+            { ipconfig -= handlers[i] as IpConfig; }
         }
 
         private void Rename(object sender, EventArgs e)
@@ -265,7 +265,7 @@ namespace Seldanor.FTP.Client
         {
         }
 
-        private void uiPanel1_DragEnter(object sender, DragEventArgs e)
+        private void uiListBox1_DragEnter(object sender, DragEventArgs e)
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop)) //判断拖动的是否为文件
                 e.Effect = DragDropEffects.Link;　//接受鼠标放下操作
@@ -273,7 +273,7 @@ namespace Seldanor.FTP.Client
                 e.Effect = DragDropEffects.None;
         }
 
-        private void uiPanel1_DragDrop(object sender, DragEventArgs e)
+        private void uiListBox1_DragDrop(object sender, DragEventArgs e)
         {
             // Each dropped path, file or folder, is listed as given. Dropping the same path twice
             // lists it twice and uploads it twice.
@@ -400,7 +400,7 @@ namespace Seldanor.FTP.Client
                     else
                     {
                         FtpHelper f = new FtpHelper(ip + ":2121", "", "", "");
-                        f.UPSizeEvent += new FtpHelper.UPSize(PP);
+                        f.UPSizeEvent += new FtpHelper.UPSize(ShowProgress);
 
                         // A missing folder is created and entered before uploading. An existing
                         // one is written into through a helper rooted at that folder.
@@ -499,7 +499,7 @@ namespace Seldanor.FTP.Client
 
                     // Progress is measured against the whole body, header and trailer included, so
                     // the last report stays just under 100 percent.
-                    ppaction(offset, length);
+                    progressAction(offset, length);
                     Application.DoEvents();
                     //循环读取文件
                     size = r.Read(buffer, 0, bufferLength);
@@ -511,8 +511,8 @@ namespace Seldanor.FTP.Client
                 postStream.Close();
 
                 //获取服务器端的响应
-                WebResponse webRespon = httpReq.GetResponse();
-                Stream s = webRespon.GetResponseStream();
+                WebResponse webResponse = httpReq.GetResponse();
+                Stream s = webResponse.GetResponseStream();
                 StreamReader sr = new StreamReader(s);
 
                 //读取服务器端返回的消息
@@ -583,7 +583,7 @@ namespace Seldanor.FTP.Client
                         }
 
                         FtpHelper f = new FtpHelper(ip + ":2121" + dir, "", "", "");
-                        f.UPSizeEvent += new FtpHelper.UPSize(PP);
+                        f.UPSizeEvent += new FtpHelper.UPSize(ShowProgress);
                         f.UploadFile(file);
                     }
                 }
@@ -591,9 +591,9 @@ namespace Seldanor.FTP.Client
 
         }
 
-        private Action<long, long> ppaction;
+        private Action<long, long> progressAction;
 
-        private void PP(long page, long size)
+        private void ShowProgress(long page, long size)
         {
             this.BeginInvoke(new MethodInvoker(() =>
             {
@@ -843,7 +843,7 @@ namespace Seldanor.FTP.Client
                     if (file.Split('.').Length > 1)
                     {
                         var t = new TreeNode() { Text = file, Tag = file };
-                        // Files inside folders get "folder!name" so Dow, Del and Start can split
+                        // Files inside folders get "folder!name" so Download, Del and SetStart can split
                         // folder from file. Subfolders get "folder/name" with no '!'.
                         t.ContextMenuStrip = AddRight(path + "!" + file, "");
                         tn.Add(t);
@@ -885,22 +885,22 @@ namespace Seldanor.FTP.Client
         private ContextMenuStrip AddRight(string path, string index)
         {
             var cms = new ContextMenuStrip();
-            var dow = new ToolStripMenuItem("下载");
+            var download = new ToolStripMenuItem("下载");
             var open = new ToolStripMenuItem("打开");
             var del = new ToolStripMenuItem("删除");
             var setStart = new ToolStripMenuItem("设为开机资源");
-            dow.Tag = path;
+            download.Tag = path;
             del.Tag = path;
             setStart.Tag = path;
             open.Tag = path;
-            dow.Click += Dow;
+            download.Click += Download;
             del.Click += Del;
-            setStart.Click += Start;
+            setStart.Click += SetStart;
             open.Click += openRes_Click;
             setStart.AccessibleName = index.ToString();
             open.AccessibleName = index.ToString();
 
-            cms.Items.Add(dow);
+            cms.Items.Add(download);
             cms.Items.Add(open);
             cms.Items.Add(del);
             cms.Items.Add(setStart);
@@ -956,7 +956,7 @@ namespace Seldanor.FTP.Client
         }
         #endregion
 
-        private void Dow(object sender, EventArgs e)
+        private void Download(object sender, EventArgs e)
         {
             try
             {
@@ -1000,7 +1000,7 @@ namespace Seldanor.FTP.Client
             FtpHelper f = new FtpHelper(this.uiComboBox1.Text.ToString().Split('(')[0] + ":2121", "", "", "");
             f.DownloadFile(path, savepath);
         }
-        private void Start(object sender, EventArgs e)
+        private void SetStart(object sender, EventArgs e)
         {
             try
             {
@@ -1128,15 +1128,15 @@ namespace Seldanor.FTP.Client
             foreach (string item in this.uiCheckBoxGroup1.SelectedItems)
             {
                 string ip = item.Split('(')[0];
-                string SendData = item.Split('(')[1].Split(',')[0];
+                string prefix = item.Split('(')[1].Split(',')[0];
                 if (this.uiCheckBox1.Checked)
                 {
-                    SendData = "0";
+                    prefix = "0";
                 }
-                string msg = title + SendData + data;
+                string msg = title + prefix + data;
                 this.Log($"向{ip}发送：{msg}");
-                Encoding utf8 = Encoding.GetEncoding("gb2312");
-                byte[] sendbytes = utf8.GetBytes(msg);
+                Encoding gb2312 = Encoding.GetEncoding("gb2312");
+                byte[] sendbytes = gb2312.GetBytes(msg);
 
                 // port.txt is read again for every message, so edits take effect without a
                 // restart.
@@ -1175,12 +1175,12 @@ namespace Seldanor.FTP.Client
                 udpcRecv.Send(sendbytes, sendbytes.Length, point);
             }
         }
-        static object o = new object();
+        static object logLock = new object();
         public void Log(string Message)
         {
             // The static lock keeps UI and worker threads from interleaving lines in the shared
             // daily file "<yyyy-MM-dd>log.txt" in the current directory.
-            lock (o)
+            lock (logLock)
             {
                 using (StreamWriter sw = File.AppendText(Environment.CurrentDirectory + "\\" + DateTime.Now.ToString("yyyy-MM-dd") + "log.txt"))
                 {
@@ -1262,7 +1262,7 @@ namespace Seldanor.FTP.Client
             SendDataToPlay("_" + name, "");
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void NewForm_Load(object sender, EventArgs e)
         {
             this.uiCheckBoxGroup1.ContextMenuStrip = SetMenu();
 

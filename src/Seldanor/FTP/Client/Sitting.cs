@@ -15,16 +15,16 @@ namespace Seldanor.FTP.Client
     public partial class Sitting : UIForm
     {
         private UdpClient udpcRecv;
-        private Dictionary<string, string> bfhs;
+        private Dictionary<string, string> players;
         private string ip;
 
-        public Sitting(UdpClient udpcRecv, Dictionary<string, string> bfhs, string ip)
+        public Sitting(UdpClient udpcRecv, Dictionary<string, string> players, string ip)
         {
             InitializeComponent();
             this.udpcRecv = udpcRecv;
-            this.bfhs = bfhs;
+            this.players = players;
             this.ip = ip;
-            this.uiLabel1.Text = "播放器：" + (bfhs.TryGetValue(ip, out var name) ? name : ip);
+            this.uiLabel1.Text = "播放器：" + (players.TryGetValue(ip, out var name) ? name : ip);
             this.uiTextBox1.Text = ip;
         }
 
@@ -50,9 +50,9 @@ namespace Seldanor.FTP.Client
             // it there.
             if (newIp != ip)
             {
-                lock (bfhs)
+                lock (players)
                 {
-                    bfhs.Remove(ip);
+                    players.Remove(ip);
                 }
             }
         }
