@@ -76,7 +76,7 @@ namespace Seldanor.FTP.Client
                     for (int i = 0; i < 256; i++)
                     {
                         var sip = $"{ss[0]}.{ss[1]}.{ss[2]}.{i}";
-                        Thread th = new Thread((ThreadStart)delegate ()
+                        Thread th = new Thread(delegate ()
                         {
                             // A send error for one address is dropped so the rest of the sweep
                             // still goes out.
@@ -85,7 +85,7 @@ namespace Seldanor.FTP.Client
                                 IPEndPoint point = new IPEndPoint(IPAddress.Parse(sip), Convert.ToInt32(port));
                                 udpcRecv.Send(sendbytes, sendbytes.Length, point);
                             }
-                            catch (Exception ex)
+                            catch (Exception)
                             {
 
                             }
@@ -155,7 +155,7 @@ namespace Seldanor.FTP.Client
                     }
 
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                 }
             }
@@ -317,9 +317,8 @@ namespace Seldanor.FTP.Client
                 {
                     strings.Add(item.ToString());
                 }
-                foreach (var item in strings)
+                foreach (var file in strings)
                 {
-                    string file = item;
                     // Paths that no longer exist are skipped without notice.
                     if (File.Exists(file))
                     {
@@ -369,8 +368,6 @@ namespace Seldanor.FTP.Client
         }
         void UPPath(string path)
         {
-            int checke = this.uiCheckBoxGroup1.SelectedItems.Count;
-
             for (int n = 0; n < this.uiCheckBoxGroup1.Items.Count; n++)
             {
                 // The last path segment names the remote folder, e.g. C:\media\clips or /media/clips
@@ -474,7 +471,6 @@ namespace Seldanor.FTP.Client
             // declares 1,000,220.
             long length = fs.Length + postHeaderBytes.Length + boundaryBytes.Length;
 
-            long fileLength = fs.Length;
             httpReq.ContentLength = length;
             try
             {
@@ -483,12 +479,10 @@ namespace Seldanor.FTP.Client
                 byte[] buffer = new byte[bufferLength];
                 //已上传的字节数
                 long offset = 0;
-                //开始上传时间
-                DateTime startTime = DateTime.Now;
                 //上传文件
                 //从文件中读取bufferLength字节到缓冲区内,使用的是系统的BinaryReader方法,每次读取4096字节,读完自动取下一个4096字节
                 int size = r.Read(buffer, 0, bufferLength);
-                System.IO.Stream postStream = httpReq.GetRequestStream();
+                Stream postStream = httpReq.GetRequestStream();
                 //发送请求头部消息
                 postStream.Write(postHeaderBytes, 0, postHeaderBytes.Length);
                 while (size > 0)
@@ -599,7 +593,7 @@ namespace Seldanor.FTP.Client
             {
                 // Percentage of bytes sent, e.g. 512,000 of 1,024,000 gives 50. At 99 or more the
                 // bar drops back to 0, so each file starts from an empty bar.
-                this.uiProcessBar1.Value = (int)(((double)page / (double)size) * 100);
+                this.uiProcessBar1.Value = (int)(((double)page / size) * 100);
                 this.uiProcessBar1.Invalidate();
                 if (this.uiProcessBar1.Value >= 99)
                 {
@@ -654,7 +648,7 @@ namespace Seldanor.FTP.Client
         private void uiComboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.uiComboBox1.Text == null) return;
-            if (this.uiComboBox1.Text.ToString().Contains("PC:"))
+            if (this.uiComboBox1.Text.Contains("PC:"))
             {
                 ResetPCFile();
             }
@@ -667,7 +661,7 @@ namespace Seldanor.FTP.Client
         {
             this.treeView1.Nodes.Clear();
 
-            var ip = this.uiComboBox1.Text.ToString().Split('(');
+            var ip = this.uiComboBox1.Text.Split('(');
             var json = Get("http://" + ip[0] + ":5000");
             if (string.IsNullOrWhiteSpace(json))
             {
@@ -799,7 +793,7 @@ namespace Seldanor.FTP.Client
             this.treeView1.Nodes.Clear();
 
             if (string.IsNullOrWhiteSpace(this.uiComboBox1.Text)) return;
-            FtpHelper f = new FtpHelper(this.uiComboBox1.Text.ToString().Split('(')[0] + ":2121", "", "", "");
+            FtpHelper f = new FtpHelper(this.uiComboBox1.Text.Split('(')[0] + ":2121", "", "", "");
             List<TreeNode> tn = new List<TreeNode>();
             var files = f.GetFileList("");
             foreach (var file in files)
@@ -897,8 +891,8 @@ namespace Seldanor.FTP.Client
             del.Click += Del;
             setStart.Click += SetStart;
             open.Click += openRes_Click;
-            setStart.AccessibleName = index.ToString();
-            open.AccessibleName = index.ToString();
+            setStart.AccessibleName = index;
+            open.AccessibleName = index;
 
             cms.Items.Add(download);
             cms.Items.Add(open);
@@ -919,8 +913,8 @@ namespace Seldanor.FTP.Client
             if (this.uiComboBox1.Text.Contains("PC:"))
             {
                 // For PC players this sends "0_<index>", e.g. "0_V3", to port 8008.
-                var type = m.AccessibleName.ToString();
-                var ip = this.uiComboBox1.Text.ToString().Split('(')[0];
+                var type = m.AccessibleName;
+                var ip = this.uiComboBox1.Text.Split('(')[0];
                 string msg = $"0_{type}";
                 Console.WriteLine(msg);
                 SendDataToIP(ip, msg,8008);
@@ -934,7 +928,7 @@ namespace Seldanor.FTP.Client
                 // name. Names matching none are sent unchanged. For example, "clip.mp4" goes to
                 // port 9001 as "0Vclip.mp4".
                 string name = m.Tag.ToString().Split('!').Last();
-                var ip = this.uiComboBox1.Text.ToString().Split('(')[0];
+                var ip = this.uiComboBox1.Text.Split('(')[0];
                 if (name.ToUpper().Contains("AVI") || name.ToUpper().Contains("MP4") || name.ToUpper().Contains("WMV") || name.ToUpper().Contains("M4V") || name.ToUpper().Contains("MKV"))
                 {
                     name = "0V" + name;
@@ -992,12 +986,12 @@ namespace Seldanor.FTP.Client
         }
         public void DownloadFile(string path, string savepath)
         {
-            FtpHelper f = new FtpHelper(this.uiComboBox1.Text.ToString().Split('(')[0] + ":2121", "", "", "");
+            FtpHelper f = new FtpHelper(this.uiComboBox1.Text.Split('(')[0] + ":2121", "", "", "");
             f.DownloadFile(path, savepath);
         }
         public void DownloadPath(string path, string savepath)
         {
-            FtpHelper f = new FtpHelper(this.uiComboBox1.Text.ToString().Split('(')[0] + ":2121", "", "", "");
+            FtpHelper f = new FtpHelper(this.uiComboBox1.Text.Split('(')[0] + ":2121", "", "", "");
             f.DownloadFile(path, savepath);
         }
         private void SetStart(object sender, EventArgs e)
@@ -1010,14 +1004,14 @@ namespace Seldanor.FTP.Client
                 // players get "boot=" plus the prefixed file name on the configured port.
                 if (this.uiComboBox1.Text.Contains("PC:"))
                 {
-                    var type = m.AccessibleName.ToString();
-                    var ip = this.uiComboBox1.Text.ToString().Split('(')[0];
-                    string msg = $"All_START="+ type;
+                    var type = m.AccessibleName;
+                    var ip = this.uiComboBox1.Text.Split('(')[0];
+                    string msg = "All_START="+ type;
                     SendDataToIP(ip, msg,8008);
                     return;
                 }
                 string name = m.Tag.ToString().Split('!').Last();
-                var ip2 = this.uiComboBox1.Text.ToString().Split('(')[0];
+                var ip2 = this.uiComboBox1.Text.Split('(')[0];
                 if (name.ToUpper().Contains("AVI") || name.ToUpper().Contains("MP4") || name.ToUpper().Contains("WMV") || name.ToUpper().Contains("M4V") || name.ToUpper().Contains("MKV"))
                 {
                     name = "0V" + name;
@@ -1035,7 +1029,7 @@ namespace Seldanor.FTP.Client
                     name = "0P" + name;
                 }
 
-                string data = $"boot=" + name;
+                string data = "boot=" + name;
                 SendDataToIP(ip2, data);
             }
             catch (Exception ex)
@@ -1049,11 +1043,11 @@ namespace Seldanor.FTP.Client
             {
                 ToolStripMenuItem m = sender as ToolStripMenuItem;
                 ((ContextMenuStrip)m.Owner).SourceControl?.SendToBack();
-                if (this.uiComboBox1.Text.ToString().Contains("PC:"))
+                if (this.uiComboBox1.Text.Contains("PC:"))
                 {
                     var tags = m.Tag.ToString().Split('!');
 
-                    var ip = this.uiComboBox1.Text.ToString().Split('(');
+                    var ip = this.uiComboBox1.Text.Split('(');
                     // The type letter and name are escaped for the query string. Any "200" in the
                     // reply body counts as success.
                     var json = Get("http://" + ip[0] + ":5000/flie/del?t=" + Uri.EscapeDataString(tags[0]) + "&v=" + Uri.EscapeDataString(tags[1]));
@@ -1067,7 +1061,7 @@ namespace Seldanor.FTP.Client
                     ResetPCFile();
                     return;
                 }
-                FtpHelper f = new FtpHelper(this.uiComboBox1.Text.ToString().Split('(')[0] + ":2121", "", "", "");
+                FtpHelper f = new FtpHelper(this.uiComboBox1.Text.Split('(')[0] + ":2121", "", "", "");
                 var name = m.Tag.ToString().Split('!');
                 // Everything before the last '!' is the folder and the part after it is the entry.
                 // Names without a '.' are removed as directories (second argument true).
@@ -1382,13 +1376,11 @@ namespace Seldanor.FTP.Client
 
         private void uiButton33_Click(object sender, EventArgs e)
         {
-            string name = this.uiTextBox2.Text;
             SendDataToPlay("#clear", "boot=");
         }
 
         private void uiButton34_Click(object sender, EventArgs e)
         {
-            string name = this.uiTextBox2.Text;
             SendDataToPlay("LH1", "");
         }
 
@@ -1422,8 +1414,8 @@ namespace Seldanor.FTP.Client
                 // Every listed IP except the chosen master is told it is a vice host.
                 if (item != this.uiComboBox2.Text)
                 {
-                    vicelist.Add(item.ToString());
-                    IPEndPoint point = new IPEndPoint(IPAddress.Parse(item.ToString()), Convert.ToInt32(port));
+                    vicelist.Add(item);
+                    IPEndPoint point = new IPEndPoint(IPAddress.Parse(item), Convert.ToInt32(port));
                     byte[] sendbytes = Encoding.UTF8.GetBytes("rs_set_vice_host");
                     udpcRecv.Send(sendbytes, sendbytes.Length, point);
 
